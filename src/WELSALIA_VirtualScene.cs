@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
+using WELSALIA;
 
 /// <summary>
 /// Managed wrapper over a native component instance. All state lives in native memory and is
