@@ -52,7 +52,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
 		private static IntPtr NewNativeArray(T[] elements)
 		{
-			throw new NotSupportedException("no IL2CPP runtime");
+			return Runtime.NativeRuntime.NewReferenceArray(Array.ConvertAll(elements, element => IL2CPP.Il2CppObjectBaseToPtr(element as Il2CppObjectBase)));
 		}
 	}
 }

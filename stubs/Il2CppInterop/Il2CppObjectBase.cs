@@ -52,7 +52,7 @@ namespace Il2CppInterop.Runtime
 	public class Il2CppException : Exception
 	{
 		public Il2CppException(IntPtr exception)
-			: base("native exception")
+			: base(Runtime.NativeRuntime.ExceptionMessage(exception))
 		{
 			NativeException = exception;
 		}

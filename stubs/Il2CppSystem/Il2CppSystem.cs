@@ -1,8 +1,10 @@
 // Stand-in for the game's mscorlib as interop types (namespace Il2CppSystem): managed views of
 // native mscorlib objects. Only the members that src/ calls are declared.
 using System;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem
 {
@@ -45,11 +47,11 @@ namespace Il2CppSystem
 		{
 		}
 
-		public RuntimeTypeHandle TypeHandle => throw new NotSupportedException("no IL2CPP runtime");
+		public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = NativeRuntime.TypeOfTypeObject(Pointer) };
 
-		public static Type internal_from_handle(IntPtr handle) => throw new NotSupportedException("no IL2CPP runtime");
+		public static Type internal_from_handle(IntPtr handle) => new Type(NativeRuntime.TypeObject(handle));
 
-		public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments) => throw new NotSupportedException("no IL2CPP runtime");
+		public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments) => new Type(NativeRuntime.MakeGenericType(Pointer, typeArguments.Pointer));
 	}
 
 	public class Delegate : Object
@@ -59,9 +61,14 @@ namespace Il2CppSystem
 		{
 		}
 
-		public static Delegate Combine(Delegate a, Delegate b) => throw new NotSupportedException("no IL2CPP runtime");
+		public static Delegate Combine(Delegate a, Delegate b) => Wrap(NativeRuntime.CombineDelegates(IL2CPP.Il2CppObjectBaseToPtr(a), IL2CPP.Il2CppObjectBaseToPtr(b)));
 
-		public static Delegate Remove(Delegate source, Delegate value) => throw new NotSupportedException("no IL2CPP runtime");
+		/// <summary>
+		/// Null when nothing is left.
+		/// </summary>
+		public static Delegate Remove(Delegate source, Delegate value) => Wrap(NativeRuntime.RemoveDelegate(IL2CPP.Il2CppObjectBaseToPtr(source), IL2CPP.Il2CppObjectBaseToPtr(value)));
+
+		private static Delegate Wrap(IntPtr pointer) => pointer == IntPtr.Zero ? null : new Delegate(pointer);
 	}
 
 	public class MulticastDelegate : Delegate

@@ -174,10 +174,16 @@ namespace UnityEngine.U2D
 namespace Unity.Collections
 {
 	/// <summary>
-	/// A boxed NativeArray struct.
+	/// A boxed NativeArray struct. Its class is the engine's NativeArray`1, whatever T is: a box of
+	/// it only needs the struct's size.
 	/// </summary>
 	public class NativeArray<T> : Il2CppSystem.ValueType
 	{
+		static NativeArray()
+		{
+			Il2CppClassPointerStore<NativeArray<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "Unity.Collections", "NativeArray`1");
+		}
+
 		public NativeArray(IntPtr pointer)
 			: base(pointer)
 		{
