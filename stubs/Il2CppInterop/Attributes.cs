@@ -9,10 +9,7 @@ namespace Il2CppInterop.Common.Attributes
 	{
 		public CallerCountAttribute(int count)
 		{
-			Count = count;
 		}
-
-		public int Count { get; }
 	}
 
 	[AttributeUsage(AttributeTargets.All)]

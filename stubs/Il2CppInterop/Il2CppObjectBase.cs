@@ -54,10 +54,7 @@ namespace Il2CppInterop.Runtime
 		public Il2CppException(IntPtr exception)
 			: base(Runtime.NativeRuntime.ExceptionMessage(exception))
 		{
-			NativeException = exception;
 		}
-
-		public IntPtr NativeException { get; }
 
 		public static void RaiseExceptionIfNecessary(IntPtr returnedException)
 		{

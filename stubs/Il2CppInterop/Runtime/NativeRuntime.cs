@@ -456,7 +456,7 @@ namespace Il2CppInterop.Runtime.Runtime
 
 		// Native exceptions: the message string after the header.
 
-		public static IntPtr NewException(string message)
+		private static IntPtr NewException(string message)
 		{
 			IntPtr exception = NewObject(ClassByName("Exception").Pointer);
 			*(IntPtr*)(exception + HeaderSize) = NewString(message);
@@ -485,7 +485,7 @@ namespace Il2CppInterop.Runtime.Runtime
 			return array;
 		}
 
-		public static IntPtr[] ReferenceArrayElements(IntPtr array)
+		private static IntPtr[] ReferenceArrayElements(IntPtr array)
 		{
 			return array == IntPtr.Zero ? Array.Empty<IntPtr>() : new Span<IntPtr>((void*)(array + HeaderSize + IntPtr.Size), (int)*(long*)(array + HeaderSize)).ToArray();
 		}
