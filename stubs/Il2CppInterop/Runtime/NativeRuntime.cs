@@ -97,16 +97,8 @@ namespace Il2CppInterop.Runtime.Runtime
 				if (words[0] == "class" || words[0] == "struct")
 				{
 					// class|struct <assembly> <namespace or -> <name> [: <parent>] [<size> <align>]
-					current = new NativeClass
-					{
-						Pointer = Allocate(HeaderSize),
-						Type = Allocate(HeaderSize),
-						Assembly = words[1],
-						Namespace = words[2] == "-" ? "" : words[2],
-						Name = words[3],
-						IsValueType = words[0] == "struct",
-					};
-					*(IntPtr*)current.Type = current.Pointer;
+					current = NewClass(words[1], words[2] == "-" ? "" : words[2], words[3], words[0] == "struct");
+					ClassesByName[current.Name] = current;
 					int rest = 4;
 					if (words.Length > rest && words[rest] == ":")
 					{
@@ -118,7 +110,6 @@ namespace Il2CppInterop.Runtime.Runtime
 						current.DeclaredSize = int.Parse(words[rest]);
 						current.Align = int.Parse(words[rest + 1]);
 					}
-					Register(current);
 				}
 				else if (char.IsDigit(words[0][0]))
 				{
@@ -129,7 +120,7 @@ namespace Il2CppInterop.Runtime.Runtime
 				{
 					// [static] <name> <type>
 					bool isStatic = words[0] == "static";
-					current.Fields.Add(new NativeField { Pointer = Allocate(HeaderSize), Owner = current, IsStatic = isStatic, Name = words[isStatic ? 1 : 0], TypeName = words[isStatic ? 2 : 1] });
+					AddField(current, words[isStatic ? 1 : 0], words[isStatic ? 2 : 1], isStatic);
 				}
 			}
 			foreach (NativeClass klass in ClassesByName.Values)
@@ -143,10 +134,24 @@ namespace Il2CppInterop.Runtime.Runtime
 			return (IntPtr)NativeMemory.AllocZeroed((nuint)size);
 		}
 
-		private static void Register(NativeClass klass)
+		/// <summary>
+		/// A class with its own native pointer and type pointer; the type pointer points at the
+		/// class.
+		/// </summary>
+		private static NativeClass NewClass(string assemblyName, string namespaceName, string name, bool isValueType)
 		{
+			NativeClass klass = new NativeClass { Pointer = Allocate(HeaderSize), Type = Allocate(HeaderSize), Assembly = assemblyName, Namespace = namespaceName, Name = name, IsValueType = isValueType };
+			*(IntPtr*)klass.Type = klass.Pointer;
 			Classes[klass.Pointer] = klass;
-			ClassesByName[klass.Name] = klass;
+			return klass;
+		}
+
+		private static NativeField AddField(NativeClass klass, string name, string typeName, bool isStatic)
+		{
+			NativeField field = new NativeField { Pointer = Allocate(HeaderSize), Owner = klass, Name = name, TypeName = typeName, IsStatic = isStatic };
+			klass.Fields.Add(field);
+			Fields[field.Pointer] = field;
+			return field;
 		}
 
 		private static void AddMethod(NativeClass klass, uint token, string name, int parameterCount, string returnType)
@@ -201,7 +206,6 @@ namespace Il2CppInterop.Runtime.Runtime
 					offset += field.Size;
 					align = Math.Max(align, fieldAlign);
 				}
-				Fields[field.Pointer] = field;
 			}
 			if (klass.IsValueType && klass.DeclaredSize == 0)
 			{
@@ -505,6 +509,11 @@ namespace Il2CppInterop.Runtime.Runtime
 			return *(IntPtr*)(typeObject + HeaderSize);
 		}
 
+		private static NativeClass ClassOfTypeObject(IntPtr typeObject)
+		{
+			return ClassOf(*(IntPtr*)TypeOfTypeObject(typeObject));
+		}
+
 		/// <summary>
 		/// Closes a generic definition over the classes of the given Type objects: a class of its
 		/// own, one per definition and arguments, with the definition's fields and tokens.
@@ -513,40 +522,26 @@ namespace Il2CppInterop.Runtime.Runtime
 		{
 			lock (Gate)
 			{
-				NativeClass definition = ClassOf(*(IntPtr*)TypeOfTypeObject(definitionTypeObject));
-				string name = definition.Name + "<" + string.Join(",", ReferenceArrayElements(typeArgumentArray).Select(argument => ClassOf(*(IntPtr*)TypeOfTypeObject(argument)).Name)) + ">";
+				NativeClass definition = ClassOfTypeObject(definitionTypeObject);
+				string name = definition.Name + "<" + string.Join(",", ReferenceArrayElements(typeArgumentArray).Select(argument => ClassOfTypeObject(argument).Name)) + ">";
 				if (!ClosedGenerics.TryGetValue(name, out NativeClass closed))
 				{
-					closed = new NativeClass
-					{
-						Pointer = Allocate(HeaderSize),
-						Type = Allocate(HeaderSize),
-						Assembly = definition.Assembly,
-						Namespace = definition.Namespace,
-						Name = name,
-						IsValueType = definition.IsValueType,
-						DeclaredSize = definition.DeclaredSize,
-						Align = definition.Align,
-						LaidOut = true,
-						InstanceSize = definition.InstanceSize,
-						StaticSize = definition.StaticSize,
-						Statics = Allocate(Math.Max(definition.StaticSize, 1)),
-					};
-					*(IntPtr*)closed.Type = closed.Pointer;
+					closed = NewClass(definition.Assembly, definition.Namespace, name, definition.IsValueType);
+					closed.LaidOut = true;
+					closed.InstanceSize = definition.InstanceSize;
+					closed.Statics = Allocate(Math.Max(definition.StaticSize, 1));
 					foreach (NativeField field in definition.Fields)
 					{
-						closed.Fields.Add(new NativeField { Pointer = Allocate(HeaderSize), Owner = closed, Name = field.Name, TypeName = field.TypeName, IsStatic = field.IsStatic, IsReference = field.IsReference, Offset = field.Offset, Size = field.Size });
+						NativeField copy = AddField(closed, field.Name, field.TypeName, field.IsStatic);
+						copy.IsReference = field.IsReference;
+						copy.Offset = field.Offset;
+						copy.Size = field.Size;
 					}
 					foreach (NativeMethod method in definition.Methods)
 					{
 						AddMethod(closed, method.Token, method.Name, method.ParameterCount, method.ReturnType);
 					}
-					Classes[closed.Pointer] = closed;
 					ClosedGenerics[name] = closed;
-					foreach (NativeField field in closed.Fields)
-					{
-						Fields[field.Pointer] = field;
-					}
 				}
 				return TypeObject(closed.Type);
 			}
@@ -554,9 +549,14 @@ namespace Il2CppInterop.Runtime.Runtime
 
 		// Delegates: a combined delegate keeps its invocation list in the delegates array.
 
+		private static IntPtr* DelegatesSlot(IntPtr dlg)
+		{
+			return (IntPtr*)(dlg + FindField(ClassOfObject(dlg), "delegates").Offset);
+		}
+
 		private static List<IntPtr> InvocationList(IntPtr dlg)
 		{
-			IntPtr list = *(IntPtr*)(dlg + FindField(ClassOfObject(dlg), "delegates").Offset);
+			IntPtr list = *DelegatesSlot(dlg);
 			return list == IntPtr.Zero ? new List<IntPtr> { dlg } : ReferenceArrayElements(list).ToList();
 		}
 
@@ -571,7 +571,7 @@ namespace Il2CppInterop.Runtime.Runtime
 				return invocationList[0];
 			}
 			IntPtr dlg = NewObject(klass);
-			*(IntPtr*)(dlg + FindField(ClassOf(klass), "delegates").Offset) = NewReferenceArray(invocationList.ToArray());
+			*DelegatesSlot(dlg) = NewReferenceArray(invocationList.ToArray());
 			return dlg;
 		}
 
