@@ -341,8 +341,8 @@ public class WELSALIA_EasingFunctions : ScriptableObject
 		public static WELSALIA_EasingFunctions.DelEasingFunction operator +(WELSALIA_EasingFunctions.DelEasingFunction a, WELSALIA_EasingFunctions.DelEasingFunction b)
 		{
 			// Combine returns a general delegate, and Cast re-wraps it as this delegate type so
-			// the result can be assigned back.
-			return Il2CppSystem.Delegate.Combine(a, b).Cast<WELSALIA_EasingFunctions.DelEasingFunction>();
+			// the result can be assigned back. Two null operands combine to null, returned as is.
+			return Il2CppSystem.Delegate.Combine(a, b)?.Cast<WELSALIA_EasingFunctions.DelEasingFunction>();
 		}
 
 		public static WELSALIA_EasingFunctions.DelEasingFunction operator -(WELSALIA_EasingFunctions.DelEasingFunction a, WELSALIA_EasingFunctions.DelEasingFunction b)

@@ -42,6 +42,8 @@ public class EasingTests : NativeTest
 		Assert.Equal(second.Pointer, (both - first).Pointer);
 		Assert.Null(first - first);
 		Assert.Null((both - first) - second);
+		WELSALIA_EasingFunctions.DelEasingFunction none = null;
+		Assert.Null(none + none);
 		Assert.Equal(0.75f, first.EndInvoke(new Il2CppSystem.IAsyncResult(result)));
 		AssertCall(Assert.Single(NativeRuntime.Calls), 100663506, first.Pointer, result);
 	}
