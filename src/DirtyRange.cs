@@ -54,8 +54,8 @@ public class DirtyRange : Il2CppSystem.Object
 		get
 		{
 			// Reads the native field in place, so the value is never cached on the managed side.
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxSize));
-			return *(int*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxSize));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -70,8 +70,8 @@ public class DirtyRange : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DirtyID));
-			return *(ushort*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DirtyID));
+			return *(ushort*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -83,8 +83,8 @@ public class DirtyRange : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty));
-			return *(bool*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -96,8 +96,8 @@ public class DirtyRange : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Start));
-			return *(int*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Start));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -109,8 +109,8 @@ public class DirtyRange : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_End));
-			return *(int*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_End));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -125,20 +125,20 @@ public class DirtyRange : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dirty));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
-			if (intPtr == IntPtr.Zero)
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dirty));
+			IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
+			if (objectPointer == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new Il2CppStructArray<ushort>(intPtr);
+			return new Il2CppStructArray<ushort>(objectPointer);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the write barrier so the collector sees the new array reference; null
 			// stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dirty)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dirty)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -47,14 +47,14 @@ public class NativeShuffleBuffer<S> : Il2CppSystem.Object where S : new()
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeShuffleBuffer<S>.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr exc = default(IntPtr);
+			IntPtr* arguments = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeShuffleBuffer<S>.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
 			// A native exception comes back through the out pointer and is rethrown here; without
 			// this check a failed call would unbox a null result.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed Int32; unboxing reads the value out of that box.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -64,44 +64,44 @@ public class NativeShuffleBuffer<S> : Il2CppSystem.Object where S : new()
 		// This first call only throws if the wrapper has no native object, before any argument is
 		// marshalled.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(addItems);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeShuffleBuffer<S>.NativeMethodInfoPtr_AddRange_Public_Void_List_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeShuffleBuffer<S>.NativeMethodInfoPtr_AddRange_Public_Void_List_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	public unsafe void AddRange(Il2CppArrayBase<S> addItems)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(addItems);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeShuffleBuffer<S>.NativeMethodInfoPtr_AddRange_Public_Void_Il2CppArrayBase_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeShuffleBuffer<S>.NativeMethodInfoPtr_AddRange_Public_Void_Il2CppArrayBase_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	public unsafe void RemoveRange(Il2CppSystem.Collections.Generic.List<S> removeItems)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(removeItems);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeShuffleBuffer<S>.NativeMethodInfoPtr_RemoveRange_Public_Void_List_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeShuffleBuffer<S>.NativeMethodInfoPtr_RemoveRange_Public_Void_List_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	public unsafe void RemoveRange(Il2CppArrayBase<S> removeItems)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(removeItems);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeShuffleBuffer<S>.NativeMethodInfoPtr_RemoveRange_Public_Void_Il2CppArrayBase_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeShuffleBuffer<S>.NativeMethodInfoPtr_RemoveRange_Public_Void_Il2CppArrayBase_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static NativeShuffleBuffer()
@@ -144,15 +144,15 @@ public class NativeShuffleBuffer<S> : Il2CppSystem.Object where S : new()
 		{
 			// Fields are read at their native offset each time; nothing is cached on the managed
 			// side, so native writes are seen immediately.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeShuffleBuffer<S>.NativeFieldInfoPtr_lastIndex));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeShuffleBuffer<S>.NativeFieldInfoPtr_lastIndex));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
 			// Writing lastIndex bypasses any native checks, so keeping it consistent with Count
 			// and Maxsize is up to the caller.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeShuffleBuffer<S>.NativeFieldInfoPtr_lastIndex));
-			*(int*)(void*)intPtr = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeShuffleBuffer<S>.NativeFieldInfoPtr_lastIndex));
+			*(int*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -162,10 +162,10 @@ public class NativeShuffleBuffer<S> : Il2CppSystem.Object where S : new()
 		{
 			// Items is a struct field stored inline, so its address is the object pointer plus the
 			// field offset rather than a pointer read.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeShuffleBuffer<S>.NativeFieldInfoPtr_Items));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeShuffleBuffer<S>.NativeFieldInfoPtr_Items));
 			// The inline struct is boxed into a new managed object, so the wrapper returned holds
 			// a copy and writes to it don't reach the buffer's field.
-			return new NativeArray<S>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<S>>.NativeClassPtr, intPtr));
+			return new NativeArray<S>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<S>>.NativeClassPtr, fieldAddress));
 		}
 	}
 
@@ -173,14 +173,14 @@ public class NativeShuffleBuffer<S> : Il2CppSystem.Object where S : new()
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeShuffleBuffer<S>.NativeFieldInfoPtr_Maxsize));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeShuffleBuffer<S>.NativeFieldInfoPtr_Maxsize));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
 			// Writing Maxsize directly doesn't resize Items or adjust lastIndex.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeShuffleBuffer<S>.NativeFieldInfoPtr_Maxsize));
-			*(int*)(void*)intPtr = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeShuffleBuffer<S>.NativeFieldInfoPtr_Maxsize));
+			*(int*)(void*)fieldAddress = value;
 		}
 	}
 }

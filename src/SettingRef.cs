@@ -16,22 +16,22 @@ public sealed class SettingRef : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setting));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setting));
 			// The field holds a native object reference, so a zero pointer maps to null instead of
 			// wrapping address zero.
-			IntPtr intPtr = *(IntPtr*)(void*)value;
-			if (intPtr == IntPtr.Zero)
+			IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
+			if (objectPointer == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new WELSALIA_AnimSetting(intPtr);
+			return new WELSALIA_AnimSetting(objectPointer);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier so the native collector sees the new reference;
 			// a plain pointer store could leave it untracked.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setting)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setting)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -39,9 +39,9 @@ public sealed class SettingRef : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name));
 			// The name field is stored inline, so it is copied out by value rather than wrapped.
-			return *(WELSALIA_AnimSettingName*)(void*)value;
+			return *(WELSALIA_AnimSettingName*)(void*)fieldAddress;
 		}
 		set
 		{

@@ -44,15 +44,15 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
-            IntPtr* intPtr = null;
+            IntPtr exc = default(IntPtr);
+            IntPtr* arguments = null;
             // A null argument array is passed because the getter takes no parameters. The int
             // return comes back boxed, so it is unboxed and dereferenced below.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DynamicCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
-            // Rethrows any managed exception the native call reported through value, before the
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DynamicCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
+            // Rethrows any managed exception the native call reported through exc, before the
             // boxed result is touched.
-            Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(int*)(nint)IL2CPP.il2cpp_object_unbox(obj);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(int*)(nint)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -60,50 +60,50 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
     public unsafe void AddRange(Il2CppSystem.Collections.Generic.List<S> addItems)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // One slot holds the single argument. A null list becomes a zero pointer here rather than
         // throwing, so null handling is left to the native method.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(addItems);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRange_Public_Void_List_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRange_Public_Void_List_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public unsafe void AddRange(Il2CppArrayBase<S> addItems)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // Same one-argument layout as the List overload. The array pointer is passed as is, with
         // no copy made on the managed side.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(addItems);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRange_Public_Void_Il2CppArrayBase_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRange_Public_Void_Il2CppArrayBase_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public unsafe void RemoveRange(Il2CppSystem.Collections.Generic.List<S> removeItems)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // A null removeItems is forwarded as a zero pointer, the same as in AddRange.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(removeItems);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveRange_Public_Void_List_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveRange_Public_Void_List_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public unsafe void RemoveRange(Il2CppArrayBase<S> removeItems)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // Same one-argument layout as the List overload of RemoveRange.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(removeItems);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveRange_Public_Void_Il2CppArrayBase_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveRange_Public_Void_Il2CppArrayBase_1_S_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(10106)]
@@ -111,12 +111,12 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
     public unsafe void Dispose()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value = default(IntPtr);
-        IntPtr* intPtr = null;
+        IntPtr exc = default(IntPtr);
+        IntPtr* arguments = null;
         // Takes no arguments, so a null argument array is passed. Exceptions raised by the native
         // Dispose surface on the next line.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -196,9 +196,9 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
         {
             // A field address is the object pointer plus the field's native offset. The offset is
             // narrowed through int and uint before widening, so it is treated as non-negative.
-            IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastDynamicIndex));
-            return *(int*)intPtr;
+            return *(int*)fieldAddress;
         }
         set
         {
@@ -211,22 +211,22 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(
                                          NativeFieldInfoPtr_freeIndexInStatic));
             // A zero field value maps to a managed null instead of a wrapper around a null
             // pointer.
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
-            return (intPtr2 == IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.Queue<uint>)null) : new Il2CppSystem.Collections.Generic.Queue<uint>(intPtr2);
+            IntPtr objectPointer = *(IntPtr*)fieldAddress;
+            return (objectPointer == IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.Queue<uint>)null) : new Il2CppSystem.Collections.Generic.Queue<uint>(objectPointer);
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the GC write barrier so the collector sees the
             // new reference. A plain pointer store here could let the stored object be collected
             // or missed during marking.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2,
-                (nint)((byte*)(void*)value2 +
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer,
+                (nint)((byte*)(void*)thisPointer +
                        (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_freeIndexInStatic)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -236,17 +236,17 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items));
             // WrapNativeGenericArrayPointer picks the array wrapper that suits S's element kind;
             // the raw field pointer is handed over without a null check.
-            return Il2CppArrayBase<S>.WrapNativeGenericArrayPointer(*(IntPtr*)intPtr);
+            return Il2CppArrayBase<S>.WrapNativeGenericArrayPointer(*(IntPtr*)fieldAddress);
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2,
-                (nint)((byte*)(void*)value2 +
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer,
+                (nint)((byte*)(void*)thisPointer +
                        (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -256,20 +256,20 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(
                                          NativeFieldInfoPtr_DynamicToStaticIndex));
             // As with freeIndexInStatic, a zero pointer reads back as null.
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
-            return (intPtr2 == IntPtr.Zero) ? ((Il2CppStructArray<uint>)null) : new Il2CppStructArray<uint>(intPtr2);
+            IntPtr objectPointer = *(IntPtr*)fieldAddress;
+            return (objectPointer == IntPtr.Zero) ? ((Il2CppStructArray<uint>)null) : new Il2CppStructArray<uint>(objectPointer);
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the write barrier for the same reason as freeIndexInStatic. Assigning
             // null stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2,
-                (nint)((byte*)(void*)value2 +
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer,
+                (nint)((byte*)(void*)thisPointer +
                        (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DynamicToStaticIndex)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -279,9 +279,9 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maxsize));
-            return *(int*)intPtr;
+            return *(int*)fieldAddress;
         }
         set
         {
@@ -294,11 +294,11 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDynamicDirty));
             // The native bool occupies one byte. Any nonzero byte reads as true, while the setter
             // writes only 0 or 1.
-            return *(byte*)intPtr != 0;
+            return *(byte*)fieldAddress != 0;
         }
         set
         {

@@ -488,14 +488,14 @@ public class WELSALIA_AnimSetting : ScriptableObject
 		IntPtr exc = default(IntPtr);
 		// The method takes no arguments, so the argument array is null. Any native exception is
 		// written to exc instead of escaping across the call.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimData_Public_WELSALIA_AnimData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimData_Public_WELSALIA_AnimData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// This must run before the unbox below. If the native call threw, the managed exception is
 		// raised here instead of unboxing a return value that was never produced.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// For a value-type return, il2cpp_runtime_invoke hands back a boxed object. Unboxing gives
 		// a pointer to the WELSALIA_AnimData payload, which is then dereferenced into the managed
 		// return value.
-		return *(WELSALIA_AnimData*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(WELSALIA_AnimData*)(nint)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -510,7 +510,7 @@ public class WELSALIA_AnimSetting : ScriptableObject
 		IntPtr exc = default(IntPtr);
 		// This runs the native parameterless constructor on the fresh allocation. Without it, the
 		// fields stay at whatever il2cpp_object_new leaves them.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// If the native constructor throws, the exception surfaces here and the wrapper is left
 		// bound to a partly built object.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -22,11 +22,11 @@ public class WELSALIA_Atlas : ScriptableObject
 		{
 			// The static field is copied into this local; zero means no atlas has been set and
 			// maps to null.
-			nint num;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, &num);
+			nint objectPointer;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, &objectPointer);
 			// Each read builds a fresh wrapper, so two reads of Current are never the same managed
 			// reference even when they point at the same native atlas.
-			return (num != 0) ? new WELSALIA_Atlas(num) : null;
+			return (objectPointer != 0) ? new WELSALIA_Atlas(objectPointer) : null;
 		}
 		set
 		{
@@ -41,15 +41,15 @@ public class WELSALIA_Atlas : ScriptableObject
 		{
 			// The offset is asked of the runtime on every access, so these accessors never assume
 			// a fixed layout.
-			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unitySpriteAtlas));
-			return (num != 0) ? new SpriteAtlas(num) : null;
+			nint objectPointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unitySpriteAtlas));
+			return (objectPointer != 0) ? new SpriteAtlas(objectPointer) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the GC write barrier; a plain pointer store
 			// would hide the new reference from the native collector.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unitySpriteAtlas)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((byte*)(nint)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unitySpriteAtlas)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -57,13 +57,13 @@ public class WELSALIA_Atlas : ScriptableObject
 	{
 		get
 		{
-			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atlasTexture));
-			return (num != 0) ? new Texture2D(num) : null;
+			nint objectPointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atlasTexture));
+			return (objectPointer != 0) ? new Texture2D(objectPointer) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atlasTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((byte*)(nint)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atlasTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -71,13 +71,13 @@ public class WELSALIA_Atlas : ScriptableObject
 	{
 		get
 		{
-			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteUV));
-			return (num != 0) ? new Il2CppReferenceArray<SpriteUV>(num) : null;
+			nint objectPointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteUV));
+			return (objectPointer != 0) ? new Il2CppReferenceArray<SpriteUV>(objectPointer) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteUV)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((byte*)(nint)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteUV)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -85,13 +85,13 @@ public class WELSALIA_Atlas : ScriptableObject
 	{
 		get
 		{
-			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atlasUv));
-			return (num != 0) ? new Il2CppStructArray<Vector4>(num) : null;
+			nint objectPointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atlasUv));
+			return (objectPointer != 0) ? new Il2CppStructArray<Vector4>(objectPointer) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atlasUv)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((byte*)(nint)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atlasUv)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -99,13 +99,13 @@ public class WELSALIA_Atlas : ScriptableObject
 	{
 		get
 		{
-			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aspectScale));
-			return (num != 0) ? new Il2CppStructArray<Vector2>(num) : null;
+			nint objectPointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aspectScale));
+			return (objectPointer != 0) ? new Il2CppStructArray<Vector2>(objectPointer) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aspectScale)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((byte*)(nint)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aspectScale)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -117,13 +117,13 @@ public class WELSALIA_Atlas : ScriptableObject
 	{
 		get
 		{
-			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteToAtlasUVs));
-			return (num != 0) ? new Il2CppSystem.Collections.Generic.Dictionary<string, ushort>(num) : null;
+			nint objectPointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteToAtlasUVs));
+			return (objectPointer != 0) ? new Il2CppSystem.Collections.Generic.Dictionary<string, ushort>(objectPointer) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteToAtlasUVs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((byte*)(nint)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteToAtlasUVs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -170,31 +170,31 @@ public class WELSALIA_Atlas : ScriptableObject
 	public unsafe static void Load()
 	{
 		// Receives the native exception object, if any; it stays zero on success.
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		// Static call: zero instance pointer and no argument array.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
 		// Turns a native exception into a managed one; must run before any result is used.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484734, XrefRangeEnd = 484740, MetadataInitTokenRva = 41068260, MetadataInitFlagRva = 53677656)]
 	public unsafe static void EditorMapAtlasTextureToShader()
 	{
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorMapAtlasTextureToShader_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorMapAtlasTextureToShader_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484740, XrefRangeEnd = 484743, MetadataInitTokenRva = 41068436, MetadataInitFlagRva = 53677657)]
 	public unsafe static WELSALIA_Atlas GetAtlas()
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		// A zero result from the native call maps to null rather than a wrapper around nothing.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAtlas_Public_Static_WELSALIA_Atlas_0, IntPtr.Zero, null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return (intPtr2 != 0) ? new WELSALIA_Atlas(intPtr2) : null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAtlas_Public_Static_WELSALIA_Atlas_0, IntPtr.Zero, null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result != 0) ? new WELSALIA_Atlas(result) : null;
 	}
 
 	[CallerCount(10106)]
@@ -202,9 +202,9 @@ public class WELSALIA_Atlas : ScriptableObject
 	public unsafe void BuildAtlas()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildAtlas_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildAtlas_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -212,9 +212,9 @@ public class WELSALIA_Atlas : ScriptableObject
 	public unsafe void DrawAtlas()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawAtlas_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawAtlas_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -222,9 +222,9 @@ public class WELSALIA_Atlas : ScriptableObject
 	public unsafe void LoadDictionary()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadDictionary_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadDictionary_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(3)]
@@ -235,12 +235,12 @@ public class WELSALIA_Atlas : ScriptableObject
 		// for this call.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(sprite);
-		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAtlasUVIndex_Public_Static_UInt16_Sprite_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAtlasUVIndex_Public_Static_UInt16_Sprite_0, IntPtr.Zero, (void**)ptr, ref exc);
 		// Checked before unboxing, because a failed call leaves no boxed result to read.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native return value is boxed; the ushort is read straight out of the box.
-		return *(ushort*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(ushort*)(nint)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(4)]
@@ -248,9 +248,9 @@ public class WELSALIA_Atlas : ScriptableObject
 	public unsafe WELSALIA_Atlas()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WELSALIA_Atlas>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static WELSALIA_Atlas()

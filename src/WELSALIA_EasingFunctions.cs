@@ -59,12 +59,12 @@ public class WELSALIA_EasingFunctions : ScriptableObject
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484813, XrefRangeEnd = 484826, MetadataInitTokenRva = 41068984L, MetadataInitFlagRva = 53677664L)]
 	public static unsafe void Load()
 	{
-		IntPtr intPtr = default;
+		IntPtr exc = default;
 		// Load is static, so the instance pointer is IntPtr.Zero and no argument array is passed.
-		// Any exception thrown natively lands in intPtr and is rethrown by the next line, so that
+		// Any exception thrown natively lands in exc and is rethrown by the next line, so that
 		// check must directly follow the invoke.
-		IL2CPP.il2cpp_runtime_invoke(WELSALIA_EasingFunctions.NativeMethodInfoPtr_Load_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_EasingFunctions.NativeMethodInfoPtr_Load_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(10106)]
@@ -72,20 +72,20 @@ public class WELSALIA_EasingFunctions : ScriptableObject
 	public unsafe void BuildFunctionAtlas()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default;
+		IntPtr exc = default;
 		// BuildFunctionAtlas has no arguments and runs on this instance's native object.
 		// Exceptions are surfaced the same way as in Load.
-		IL2CPP.il2cpp_runtime_invoke(WELSALIA_EasingFunctions.NativeMethodInfoPtr_BuildFunctionAtlas_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_EasingFunctions.NativeMethodInfoPtr_BuildFunctionAtlas_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 484979, XrefRangeEnd = 484980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe WELSALIA_EasingFunctions() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WELSALIA_EasingFunctions>.NativeClassPtr))
 	{
-		IntPtr intPtr = default;
-		IL2CPP.il2cpp_runtime_invoke(WELSALIA_EasingFunctions.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_EasingFunctions.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static WELSALIA_EasingFunctions()
@@ -150,21 +150,20 @@ public class WELSALIA_EasingFunctions : ScriptableObject
 	{
 		get
 		{
-			IntPtr num;
+			IntPtr objectPointer;
 			// The static field is copied into a local pointer. Zero maps to null, so callers never
 			// get a wrapper around a null object. Each read builds a new wrapper, so two reads of
 			// Current are never the same managed reference; compare the underlying pointers
 			// instead.
-			IL2CPP.il2cpp_field_static_get_value(WELSALIA_EasingFunctions.NativeFieldInfoPtr_Current, (void*)&num);
-			IntPtr intPtr = num;
+			IL2CPP.il2cpp_field_static_get_value(WELSALIA_EasingFunctions.NativeFieldInfoPtr_Current, (void*)&objectPointer);
 			WELSALIA_EasingFunctions welsalia_EasingFunctions;
-			if (intPtr == IntPtr.Zero)
+			if (objectPointer == IntPtr.Zero)
 			{
 				welsalia_EasingFunctions = null;
 			}
 			else
 			{
-				welsalia_EasingFunctions = new WELSALIA_EasingFunctions(intPtr);
+				welsalia_EasingFunctions = new WELSALIA_EasingFunctions(objectPointer);
 			}
 			return welsalia_EasingFunctions;
 		}
@@ -195,29 +194,29 @@ public class WELSALIA_EasingFunctions : ScriptableObject
 		{
 			// The field stores an object pointer, so the address of the field is computed first
 			// and the pointer is then read from it.
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WELSALIA_EasingFunctions.NativeFieldInfoPtr_functionAtlas));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WELSALIA_EasingFunctions.NativeFieldInfoPtr_functionAtlas));
+			IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
 			Texture2D texture2D;
 			// A zero pointer means no atlas is assigned and is returned as null rather than as a
 			// wrapper.
-			if (intPtr == IntPtr.Zero)
+			if (objectPointer == IntPtr.Zero)
 			{
 				texture2D = null;
 			}
 			else
 			{
-				texture2D = new Texture2D(intPtr);
+				texture2D = new Texture2D(objectPointer);
 			}
 			return texture2D;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier because it stores an object reference
 			// inside a native object. A plain pointer store could leave the collector unaware of
 			// the new reference. Il2CppObjectBaseToPtr accepts null, so assigning null clears the
 			// atlas field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(WELSALIA_EasingFunctions.NativeFieldInfoPtr_functionAtlas)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(WELSALIA_EasingFunctions.NativeFieldInfoPtr_functionAtlas)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -289,9 +288,9 @@ public class WELSALIA_EasingFunctions : ScriptableObject
 		{
 			// This is a static read into a local by value. There is no setter, so stdFreq cannot
 			// be changed from here.
-			float num;
-			IL2CPP.il2cpp_field_static_get_value(WELSALIA_EasingFunctions.NativeFieldInfoPtr_stdFreq, &num);
-			return num;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(WELSALIA_EasingFunctions.NativeFieldInfoPtr_stdFreq, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -311,16 +310,16 @@ public class WELSALIA_EasingFunctions : ScriptableObject
 		public unsafe float EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exc = default;
 			// This is a one-slot argument array holding the native pointer of result; a null
 			// result passes as a zero pointer.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WELSALIA_EasingFunctions.DelEasingFunction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(WELSALIA_EasingFunctions.DelEasingFunction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The return value comes back boxed and is unboxed to a float. The exception check
 			// must stay before the unbox, because a call that threw has no result to unbox.
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 
 		static DelEasingFunction()

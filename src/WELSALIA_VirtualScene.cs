@@ -66,16 +66,16 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 			// The first call only checks that the wrapper still refers to a native object, so a
 			// dead wrapper fails before the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			void** ptr = null;
 			// The native call reports a thrown exception through the last argument instead of
 			// unwinding into managed code.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_get_ControlledByCuller_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_get_ControlledByCuller_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			// This must run before the result is used, because after a native exception the
 			// returned pointer is not a valid boxed value.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The invoke returns the bool boxed, so it is unboxed before it is read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -85,11 +85,11 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_get_IsRegisteredForRendering_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_get_IsRegisteredForRendering_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -98,12 +98,12 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	public unsafe void SetScreenMaterial(Material screenMat)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		// The argument array is filled only at slot zero, matching the single parameter.
 		void** ptr = stackalloc void*[1 * 8];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(screenMat);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_SetScreenMaterial_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_SetScreenMaterial_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -111,11 +111,11 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	public unsafe void SetScreenRenderer(Renderer rend)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1 * 8];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(rend);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_SetScreenRenderer_Public_Void_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_SetScreenRenderer_Public_Void_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 485977, XrefRangeEnd = 486011, MetadataInitTokenRva = 41071176L, MetadataInitFlagRva = 53677731L)]
@@ -123,10 +123,10 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	public unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CachedScanResults(RefRangeStart = 486026, RefRangeEnd = 486027, XrefRangeStart = 486011, XrefRangeEnd = 486026, MetadataInitTokenRva = 41071184L, MetadataInitFlagRva = 53677732L)]
@@ -134,10 +134,10 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	public unsafe void Unlink()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_Unlink_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_Unlink_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 486027, XrefRangeEnd = 486037, MetadataInitTokenRva = 41071060L, MetadataInitFlagRva = 53677733L)]
@@ -145,10 +145,10 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	public unsafe void OnEnable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -156,10 +156,10 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	public unsafe void OnDisable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -167,10 +167,10 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	public unsafe void OnDestroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 486064, XrefRangeEnd = 486065, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -178,10 +178,10 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	public unsafe WELSALIA_VirtualScene()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WELSALIA_VirtualScene>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	unsafe static WELSALIA_VirtualScene()
@@ -236,10 +236,10 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_virtualCamera));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_virtualCamera));
+			IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
 			WELSALIA_VirtualCamera welsalia_VirtualCamera;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPointer == (IntPtr)0)
 			{
 				welsalia_VirtualCamera = (WELSALIA_VirtualCamera)null;
 			}
@@ -247,7 +247,7 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 			{
 				// A new wrapper is built on every read, so two reads of the same field are never
 				// the same managed object, even though they point at the same native one.
-				welsalia_VirtualCamera = new WELSALIA_VirtualCamera(intPtr2);
+				welsalia_VirtualCamera = new WELSALIA_VirtualCamera(objectPointer);
 			}
 			return welsalia_VirtualCamera;
 		}
@@ -255,8 +255,8 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 		// reference. A plain pointer store would bypass it.
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_virtualCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_virtualCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -264,23 +264,23 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_screenMat));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_screenMat));
+			IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
 			Material material;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPointer == (IntPtr)0)
 			{
 				material = (Material)null;
 			}
 			else
 			{
-				material = new Material(intPtr2);
+				material = new Material(objectPointer);
 			}
 			return material;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_screenMat)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_screenMat)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -288,23 +288,23 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_screenRenderer));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_screenRenderer));
+			IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
 			Renderer renderer;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPointer == (IntPtr)0)
 			{
 				renderer = (Renderer)null;
 			}
 			else
 			{
-				renderer = new Renderer(intPtr2);
+				renderer = new Renderer(objectPointer);
 			}
 			return renderer;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_screenRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_screenRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -312,23 +312,23 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_propertyBlock));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_propertyBlock));
+			IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
 			MaterialPropertyBlock materialPropertyBlock;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPointer == (IntPtr)0)
 			{
 				materialPropertyBlock = (MaterialPropertyBlock)null;
 			}
 			else
 			{
-				materialPropertyBlock = new MaterialPropertyBlock(intPtr2);
+				materialPropertyBlock = new MaterialPropertyBlock(objectPointer);
 			}
 			return materialPropertyBlock;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_propertyBlock)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_propertyBlock)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -340,8 +340,8 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_width));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_width));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -353,8 +353,8 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_height));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_height));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -369,8 +369,8 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_useDepth));
-			return *(bool*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_useDepth));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -386,8 +386,8 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr__ControlledByCuller_k__BackingField));
-			return *(bool*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr__ControlledByCuller_k__BackingField));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -403,8 +403,8 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr__IsRegisteredForRendering_k__BackingField));
-			return *(bool*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr__IsRegisteredForRendering_k__BackingField));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -420,8 +420,8 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_IsSetup));
-			return *(bool*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_IsSetup));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{

@@ -71,10 +71,10 @@ public class WELSALIA_VirtualSceneLink : MonoBehaviour
         }
         set
         {
-            IntPtr val_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes through the GC write barrier so the native collector sees the new reference.
             // A null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val_1, (IntPtr)((byte*)val_1 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_virtualScene)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_virtualScene)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -63,8 +63,8 @@ public class WELSALIA_Root : MonoBehaviour
         {
             // Fields are reached at their runtime offset from the object base and read in place.
             // No native code runs, and the value is copied out.
-            IntPtr value = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr_AlwaysUpdateRootData));
-            return *(bool*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr_AlwaysUpdateRootData));
+            return *(bool*)fieldAddress;
         }
         set
         {
@@ -76,8 +76,8 @@ public class WELSALIA_Root : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr_ActivateTransitionOnEnable));
-            return *(bool*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr_ActivateTransitionOnEnable));
+            return *(bool*)fieldAddress;
         }
         set
         {
@@ -89,8 +89,8 @@ public class WELSALIA_Root : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr_ActivateTransitionOnEnableDelay));
-            return *(float*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr_ActivateTransitionOnEnableDelay));
+            return *(float*)fieldAddress;
         }
         set
         {
@@ -106,8 +106,8 @@ public class WELSALIA_Root : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr_Color));
-            return *(Color*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr_Color));
+            return *(Color*)fieldAddress;
         }
         set
         {
@@ -119,19 +119,19 @@ public class WELSALIA_Root : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr__Layer_k__BackingField));
-            IntPtr intPtr = *(IntPtr*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr__Layer_k__BackingField));
+            IntPtr objectPointer = *(IntPtr*)fieldAddress;
             // A zero pointer means the native field holds no layer and maps to null. Otherwise
             // every read builds a new wrapper around the same native object.
-            return (intPtr == IntPtr.Zero) ? null : new WELSALIA_Layer(intPtr);
+            return (objectPointer == IntPtr.Zero) ? null : new WELSALIA_Layer(objectPointer);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A reference field must be stored through the runtime's write barrier so the garbage
             // collector sees the new reference. A plain pointer write would skip that. The
             // non-throwing conversion lets a null value store a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr__Layer_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)((void*)thisPointer) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr__Layer_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -143,8 +143,8 @@ public class WELSALIA_Root : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr_m_rootIndex));
-            return *(int*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr_m_rootIndex));
+            return *(int*)fieldAddress;
         }
         set
         {
@@ -161,8 +161,8 @@ public class WELSALIA_Root : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr_m_rootData));
-            return *(WELSALIA_RootData*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(WELSALIA_Root.NativeFieldInfoPtr_m_rootData));
+            return *(WELSALIA_RootData*)fieldAddress;
         }
         set
         {
@@ -179,12 +179,11 @@ public class WELSALIA_Root : MonoBehaviour
             // setup happens.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(WELSALIA_Root.NativeMethodInfoPtr_get_Layer_Public_Virtual_Final_New_get_WELSALIA_Layer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(WELSALIA_Root.NativeMethodInfoPtr_get_Layer_Public_Virtual_Final_New_get_WELSALIA_Layer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // The native exception slot has to be checked before the result is touched, because
             // the return value is not meaningful once an exception is set.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = (IntPtr)intPtr;
-            return (intPtr2 == IntPtr.Zero) ? null : new WELSALIA_Layer(intPtr2);
+            return (result == IntPtr.Zero) ? null : new WELSALIA_Layer(result);
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -208,11 +207,11 @@ public class WELSALIA_Root : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(WELSALIA_Root.NativeMethodInfoPtr_get_RootIndex_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(WELSALIA_Root.NativeMethodInfoPtr_get_RootIndex_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime hands back value-type results boxed. The int is read out of the unboxed
             // payload, so the result pointer must be non-null by the time this runs.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -223,11 +222,11 @@ public class WELSALIA_Root : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(WELSALIA_Root.NativeMethodInfoPtr_get_RootData_Public_Virtual_Final_New_get_WELSALIA_RootData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(WELSALIA_Root.NativeMethodInfoPtr_get_RootData_Public_Virtual_Final_New_get_WELSALIA_RootData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same boxed return as RootIndex. The struct is copied out of the box, so later native
             // changes do not show in the returned value.
-            return *(WELSALIA_RootData*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr);
+            return *(WELSALIA_RootData*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -294,11 +293,11 @@ public class WELSALIA_Root : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WELSALIA_Root.NativeMethodInfoPtr_IGUIX_Root_get_name_Private_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(WELSALIA_Root.NativeMethodInfoPtr_IGUIX_Root_get_name_Private_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native string is copied into a new managed string, so later native changes are not
         // reflected in it.
-        return IL2CPP.Il2CppStringToManaged(intPtr);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     [SpecialName]
@@ -319,11 +318,10 @@ public class WELSALIA_Root : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(WELSALIA_Root.NativeMethodInfoPtr_IGUIX_Root_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(WELSALIA_Root.NativeMethodInfoPtr_IGUIX_Root_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = (IntPtr)intPtr;
         // A zero pointer maps to null. Otherwise a new Transform wrapper is built on every call.
-        return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
+        return (result == IntPtr.Zero) ? null : new Transform(result);
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_AlwaysUpdateRootData;

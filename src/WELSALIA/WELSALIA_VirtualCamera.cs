@@ -360,11 +360,11 @@ public class WELSALIA_VirtualCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are stored through the write barrier so the native garbage
 			// collector sees the new reference; a plain pointer write here could let the
 			// referenced object be collected while the field still points at it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cmd)), 
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cmd)), 
 				IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -395,8 +395,8 @@ public class WELSALIA_VirtualCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target)), 
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target)), 
 				IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -422,8 +422,8 @@ public class WELSALIA_VirtualCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_paramCamera)), 
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_paramCamera)), 
 				IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -436,9 +436,9 @@ public class WELSALIA_VirtualCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VCamTargetProp, (void*)(&intPtr));
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			IntPtr objectPointer;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VCamTargetProp, (void*)(&objectPointer));
+			return IL2CPP.Il2CppStringToManaged(objectPointer);
 		}
 		set
 		{
@@ -608,8 +608,8 @@ public class WELSALIA_VirtualCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneRoot)), 
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneRoot)), 
 				IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -627,8 +627,8 @@ public class WELSALIA_VirtualCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RenderObjects)), 
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RenderObjects)), 
 				IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -645,8 +645,8 @@ public class WELSALIA_VirtualCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetRenderer)), 
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetRenderer)), 
 				IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}

@@ -48,10 +48,9 @@ public class WELSALIA_Manager : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, (void*)(&fieldValue));
-			IntPtr intPtr = fieldValue;
 			// A zero pointer comes back as null. Otherwise every read builds a fresh wrapper, so
 			// two reads of the same instance give two distinct managed objects.
-			return (intPtr == IntPtr.Zero) ? null : new WELSALIA_Manager(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new WELSALIA_Manager(fieldValue);
 		}
 		set
 		{
@@ -79,16 +78,16 @@ public class WELSALIA_Manager : MonoBehaviour
 		{
 			// The field's address is the native object's base plus an offset that the runtime
 			// reports. Nothing is cached, so each access asks for the offset again.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_virtualScenesCMD));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : new CommandBuffer(intPtr2);
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_virtualScenesCMD));
+			IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
+			return (objectPointer == IntPtr.Zero) ? null : new CommandBuffer(objectPointer);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier keeps the native garbage collector aware of the new reference. A
 			// plain pointer store here would bypass it, unlike the int setter below.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_virtualScenesCMD)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_virtualScenesCMD)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -96,8 +95,8 @@ public class WELSALIA_Manager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WELSALIA_TimeID));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WELSALIA_TimeID));
+			return *(int*)(void*)fieldAddress;
 		}
 		// This is a plain int store with no barrier, because the field holds a value and not a
 		// reference.
@@ -123,8 +122,7 @@ public class WELSALIA_Manager : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_scenes, (void*)(&fieldValue));
-			IntPtr intPtr = fieldValue;
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<WELSALIA_VirtualScene>(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<WELSALIA_VirtualScene>(fieldValue);
 		}
 		set
 		{
@@ -136,38 +134,38 @@ public class WELSALIA_Manager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 485515, RefRangeEnd = 485516, XrefRangeStart = 485465, XrefRangeEnd = 485515, MetadataInitTokenRva = 41070016L, MetadataInitFlagRva = 53677703L)]
 	public unsafe static void Setup()
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
 		// A static method passes IntPtr.Zero as the instance. The argument array is null because
 		// Setup takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref intPtr);
-		// A native exception comes back through intPtr and is rethrown here as a managed
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+		// A native exception comes back through exc and is rethrown here as a managed
 		// exception. Without this call it would be silently dropped.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 485516, XrefRangeEnd = 485522, MetadataInitTokenRva = 41069968L, MetadataInitFlagRva = 53677704L)]
 	public unsafe static void Register(WELSALIA_VirtualScene scene)
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		// This is a one-slot argument array holding the scene's native pointer. It is
 		// stack-allocated because it only has to live for the invoke.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(scene);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_WELSALIA_VirtualScene_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_WELSALIA_VirtualScene_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 485522, XrefRangeEnd = 485528, MetadataInitTokenRva = 41070044L, MetadataInitFlagRva = 53677705L)]
 	public unsafe static void Unregister(WELSALIA_VirtualScene scene)
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(scene);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_WELSALIA_VirtualScene_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_WELSALIA_VirtualScene_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -177,10 +175,10 @@ public class WELSALIA_Manager : MonoBehaviour
 		// The returned pointer is discarded. Only the not-null check on this wrapper matters, and
 		// it runs before any argument work.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
@@ -188,11 +186,11 @@ public class WELSALIA_Manager : MonoBehaviour
 	public unsafe void CollectCommands(CommandBuffer cmd)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cmd);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectCommands_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectCommands_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -200,10 +198,10 @@ public class WELSALIA_Manager : MonoBehaviour
 	public unsafe void OnDestroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(183)]
@@ -211,10 +209,10 @@ public class WELSALIA_Manager : MonoBehaviour
 	public unsafe WELSALIA_Manager()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WELSALIA_Manager>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static WELSALIA_Manager()
