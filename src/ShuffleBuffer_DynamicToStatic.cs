@@ -194,16 +194,15 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
     {
         get
         {
-            // A field address is the object pointer plus the field's native offset. The offset is
-            // narrowed through int and uint before widening, so it is treated as non-negative.
+            // A field address is the object pointer plus the field's native offset.
             IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                     (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastDynamicIndex));
+                                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastDynamicIndex));
             return *(int*)fieldAddress;
         }
         set
         {
             *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                    (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastDynamicIndex)) = value;
+                    IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastDynamicIndex)) = value;
         }
     }
 
@@ -212,12 +211,12 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                     (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(
+                                     IL2CPP.il2cpp_field_get_offset(
                                          NativeFieldInfoPtr_freeIndexInStatic));
             // A zero field value maps to a managed null instead of a wrapper around a null
             // pointer.
             IntPtr objectPointer = *(IntPtr*)fieldAddress;
-            return (objectPointer == IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.Queue<uint>)null) : new Il2CppSystem.Collections.Generic.Queue<uint>(objectPointer);
+            return (objectPointer == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Queue<uint>(objectPointer);
         }
         set
         {
@@ -227,7 +226,7 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
             // or missed during marking.
             IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer,
                 (nint)((byte*)(void*)thisPointer +
-                       (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_freeIndexInStatic)),
+                       IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_freeIndexInStatic)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -237,7 +236,7 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                     (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items));
+                                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items));
             // WrapNativeGenericArrayPointer picks the array wrapper that suits S's element kind;
             // the raw field pointer is handed over without a null check.
             return Il2CppArrayBase<S>.WrapNativeGenericArrayPointer(*(IntPtr*)fieldAddress);
@@ -247,7 +246,7 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
             IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer,
                 (nint)((byte*)(void*)thisPointer +
-                       (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items)),
+                       IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -257,11 +256,11 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                     (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(
+                                     IL2CPP.il2cpp_field_get_offset(
                                          NativeFieldInfoPtr_DynamicToStaticIndex));
             // As with freeIndexInStatic, a zero pointer reads back as null.
             IntPtr objectPointer = *(IntPtr*)fieldAddress;
-            return (objectPointer == IntPtr.Zero) ? ((Il2CppStructArray<uint>)null) : new Il2CppStructArray<uint>(objectPointer);
+            return (objectPointer == IntPtr.Zero) ? null : new Il2CppStructArray<uint>(objectPointer);
         }
         set
         {
@@ -270,7 +269,7 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
             // null stores a zero pointer.
             IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer,
                 (nint)((byte*)(void*)thisPointer +
-                       (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DynamicToStaticIndex)),
+                       IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DynamicToStaticIndex)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -280,13 +279,13 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                     (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maxsize));
+                                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maxsize));
             return *(int*)fieldAddress;
         }
         set
         {
             *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                    (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maxsize)) = value;
+                    IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maxsize)) = value;
         }
     }
 
@@ -295,7 +294,7 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                     (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDynamicDirty));
+                                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDynamicDirty));
             // The native bool occupies one byte. Any nonzero byte reads as true, while the setter
             // writes only 0 or 1.
             return *(byte*)fieldAddress != 0;
@@ -303,7 +302,7 @@ public class ShuffleBuffer_DynamicToStatic<S> : Il2CppSystem.Object where S : cl
         set
         {
             *(byte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                     (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDynamicDirty)) =
+                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDynamicDirty)) =
                 value ? ((byte)1) : ((byte)0);
         }
     }

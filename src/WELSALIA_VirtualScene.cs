@@ -70,7 +70,7 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 			void** ptr = null;
 			// The native call reports a thrown exception through the last argument instead of
 			// unwinding into managed code.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_get_ControlledByCuller_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_get_ControlledByCuller_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			// This must run before the result is used, because after a native exception the
 			// returned pointer is not a valid boxed value.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -87,7 +87,7 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_get_IsRegisteredForRendering_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_get_IsRegisteredForRendering_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -100,9 +100,9 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// The argument array is filled only at slot zero, matching the single parameter.
-		void** ptr = stackalloc void*[1 * 8];
+		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(screenMat);
-		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_SetScreenMaterial_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_SetScreenMaterial_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -112,9 +112,9 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1 * 8];
+		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(rend);
-		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_SetScreenRenderer_Public_Void_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_SetScreenRenderer_Public_Void_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -125,7 +125,7 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -136,7 +136,7 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_Unlink_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_Unlink_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -147,7 +147,7 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -158,7 +158,7 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -169,7 +169,7 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -180,7 +180,7 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WELSALIA_VirtualScene.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -239,9 +239,9 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_virtualCamera));
 			IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
 			WELSALIA_VirtualCamera welsalia_VirtualCamera;
-			if (objectPointer == (IntPtr)0)
+			if (objectPointer == IntPtr.Zero)
 			{
-				welsalia_VirtualCamera = (WELSALIA_VirtualCamera)null;
+				welsalia_VirtualCamera = null;
 			}
 			else
 			{
@@ -267,9 +267,9 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_screenMat));
 			IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
 			Material material;
-			if (objectPointer == (IntPtr)0)
+			if (objectPointer == IntPtr.Zero)
 			{
-				material = (Material)null;
+				material = null;
 			}
 			else
 			{
@@ -291,9 +291,9 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_screenRenderer));
 			IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
 			Renderer renderer;
-			if (objectPointer == (IntPtr)0)
+			if (objectPointer == IntPtr.Zero)
 			{
-				renderer = (Renderer)null;
+				renderer = null;
 			}
 			else
 			{
@@ -315,9 +315,9 @@ public class WELSALIA_VirtualScene : MonoBehaviour
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(WELSALIA_VirtualScene.NativeFieldInfoPtr_propertyBlock));
 			IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
 			MaterialPropertyBlock materialPropertyBlock;
-			if (objectPointer == (IntPtr)0)
+			if (objectPointer == IntPtr.Zero)
 			{
-				materialPropertyBlock = (MaterialPropertyBlock)null;
+				materialPropertyBlock = null;
 			}
 			else
 			{
