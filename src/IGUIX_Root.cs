@@ -22,8 +22,8 @@ public class IGUIX_Root : Il2CppObjectBase
             // The method is resolved against the runtime object rather than called directly,
             // because the native member is abstract and only the implementing class supplies a
             // body.
-            IntPtr __ptr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_name_Public_Abstract_Virtual_New_get_String_0);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_name_Public_Abstract_Virtual_New_get_String_0);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             // A native exception is rethrown here as a managed one, so the string conversion below
             // never runs on a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -37,9 +37,9 @@ public class IGUIX_Root : Il2CppObjectBase
             // One argument slot: the managed string is converted to a native string before the
             // call.
             IntPtr* args = stackalloc IntPtr[1];
-            *(args + 0) = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr __ptr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_name_Public_Abstract_Virtual_New_set_Void_String_0);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
+            IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_name_Public_Abstract_Virtual_New_set_Void_String_0);
+            IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -52,8 +52,8 @@ public class IGUIX_Root : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr __ptr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RootIndex_Public_Abstract_Virtual_New_get_Int32_0);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RootIndex_Public_Abstract_Virtual_New_get_Int32_0);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed Int32; unboxing and dereferencing reads the value,
             // which fails if the result is a null pointer.
@@ -69,8 +69,8 @@ public class IGUIX_Root : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr __ptr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RootData_Public_Abstract_Virtual_New_get_WELSALIA_RootData_0);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RootData_Public_Abstract_Virtual_New_get_WELSALIA_RootData_0);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The struct is copied out of the boxed result, so later changes to the returned value
             // do not reach the native side.
@@ -86,8 +86,8 @@ public class IGUIX_Root : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr __ptr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Layer_Public_Abstract_Virtual_New_get_WELSALIA_Layer_0);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Layer_Public_Abstract_Virtual_New_get_WELSALIA_Layer_0);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr wrappedPtr = __result;
             // A null native result maps to null; otherwise a new wrapper is made on every read, so
@@ -104,8 +104,8 @@ public class IGUIX_Root : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr __ptr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_transform_Public_Abstract_Virtual_New_get_Transform_0);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_transform_Public_Abstract_Virtual_New_get_Transform_0);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr wrappedPtr = __result;
             return (__result == IntPtr.Zero ? null : new Transform(wrappedPtr));

@@ -19,8 +19,8 @@ public class iShuffleBufferItem : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr __ptr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DynamicIndex_Public_Abstract_Virtual_New_get_Int32_0);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DynamicIndex_Public_Abstract_Virtual_New_get_Int32_0);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads a boxed Int32, so the dynamic index may be negative, unlike the static index.
             return *(int*)IL2CPP.il2cpp_object_unbox(__result);
@@ -35,8 +35,8 @@ public class iShuffleBufferItem : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr __ptr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StaticIndex_Public_Abstract_Virtual_New_get_UInt32_0);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StaticIndex_Public_Abstract_Virtual_New_get_UInt32_0);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The static index is unboxed as UInt32; reading it with another width would return a
             // wrong value.
